@@ -1,0 +1,12 @@
+using System.Windows.Forms;
+
+namespace FC_MOD_Manager
+{
+    public partial class Splash : Form
+    {
+        public Splash()
+        {
+            InitializeComponent();
+        }
+    }
+}
