@@ -44,7 +44,8 @@ namespace FC_MOD_Manager
       AfterLaunch = new void_function[] {
                 () => { try_cmnu_hide_Click(null, null); },
                 () => { notifyIcon.Visible = true; this.ShowInTaskbar = false; try_cmnu_hide_Click(null, null); },
-                (void_function)(() => Close())
+                (void_function)(() => Close()),
+                null
             };
       UpdateRegKeys();
       if (selectedIndex == 0)
@@ -81,7 +82,6 @@ namespace FC_MOD_Manager
               if (!bAutoLogin)
                 new Login().ShowDialog();
             }
-            else
             {
               if (InvokeRequired)
                 Invoke(new void_function(Show));

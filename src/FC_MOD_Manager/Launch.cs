@@ -13,7 +13,7 @@ namespace FC_MOD_Manager
 
         public Launch(string binPath, string gameExe, string editorExe)
         {
-            szBinPath = binPath;
+            szBinPath = Path.GetFullPath(binPath);
             szGameExe = gameExe;
             szEditorExe = editorExe;
         }

@@ -182,8 +182,10 @@ namespace FC_MOD_Manager
         }
         public static void CopyFile(string fileName, string szID)
         {
-            string[] paths = fileName.Replace(Launcher.szMainPath, "").Replace('/', '\\').Split('\\');
-            string szOriginalPath = Launcher.szMainPath + "Mods\\" + szID + "\\", szPath = szOriginalPath;
+            string szMainPath = Launcher.szMainPath.Replace('/', '\\');
+            fileName = fileName.Replace('/', '\\');
+            string[] paths = fileName.Replace(szMainPath, "").Split('\\');
+            string szOriginalPath = szMainPath + "Mods\\" + szID + "\\", szPath = szOriginalPath;
             for (int i = 0, l = paths.Length - 1; i < l; i++)
             {
                 szPath += paths[i] + "\\";
@@ -192,11 +194,11 @@ namespace FC_MOD_Manager
             }
             if (Directory.Exists(fileName))
             {
-                Utility.CopyAll(fileName, fileName.Replace(Launcher.szMainPath, szOriginalPath));
+                Utility.CopyAll(fileName, fileName.Replace(szMainPath, szOriginalPath));
             }
             else
             {
-                File.Copy(fileName, fileName.Replace(Launcher.szMainPath, szOriginalPath));
+                File.Copy(fileName, fileName.Replace(szMainPath, szOriginalPath));
             }
         }
     }

@@ -15,6 +15,7 @@ namespace FC_MOD_Manager
         static Feature()
         {
             packer = new Packer("Tools/diff.exe", "Tools/apply.exe");
+            Directory.CreateDirectory(szDirectory);
         }
 
         public new enum Info
@@ -31,7 +32,7 @@ namespace FC_MOD_Manager
         public static string szDirectory = "Features";
         public static string szExtension = ".cfp";
 
-        public static string szMainDirectory = Launcher.szMainPath + "FCDATA\\";
+        public static string szMainDirectory = Launcher.szMainPath + "FCData\\";
         public static string szListPath = szDirectory + "\\" + "list";
 
         public static string[] SynchList()
@@ -70,7 +71,7 @@ namespace FC_MOD_Manager
         public static void Download(string szID)
         {
             string szPath = szDirectory + "\\" + szID + szExtension;
-            var data = Client.DownloadData("features/download", "ïd=" + szID + szExtension);
+            var data = Client.DownloadData("features/download", "id=" + szID + szExtension);
             using (FileStream fs = File.Create(szPath))
                 data.CopyTo(fs);
         }
@@ -105,7 +106,7 @@ namespace FC_MOD_Manager
 
             OnProgressUpdate(0, -1, "Patching new feature: " + szFeatureName);
 
-            szID = Launcher.szMainPath + "Mods\\" + szID + "\\";
+            szID = (Launcher.szMainPath + "Mods\\" + szID + "\\").Replace('/', '\\');
             ZipFile feature = new ZipFile();
             ZipFile baseData = null;
 
@@ -117,7 +118,8 @@ namespace FC_MOD_Manager
                     return;
                 }
 
-                szBasePath = file.FullName.Replace(szID, "");
+                string szFullName = file.FullName.Replace('/', '\\'), szDirectoryName = file.DirectoryName.Replace('/', '\\');
+                szBasePath = szFullName.Replace(szID, "");
                 szPakPath = (file.Directory.Name == szName || szBasePath.IndexOf('\\') < 0 ? "" : szMainDirectory + szBasePath.Substring(0, szBasePath.IndexOf('\\')) + ".pak");
                 szPatchPath = file.FullName + "_patch";
 
@@ -135,7 +137,7 @@ namespace FC_MOD_Manager
                         {
                             baseData[szBasePath].Extract(fs);
                             fs.Close();
-                            if (!Utility.isModifedFile(file, szBasePath))
+                            if (!Utility.isModifedFile(file, szPath))
                             {
                                 szMessage = "No modifications delected, skiping file: " + file.FullName;
                             }
@@ -147,13 +149,13 @@ namespace FC_MOD_Manager
                                     szDiff = packer.Diff(szPath, file.FullName);
                                     if (szDiff.IndexOf("ERROR:") > -1)
                                     {
-                                        feature.AddFile(file.FullName, (file.Directory.Name == szName ? "\\" : file.DirectoryName.Replace(szID, "")));
+                                        feature.AddFile(file.FullName, (file.Directory.Name == szName ? "\\" : szDirectoryName.Replace(szID, "")));
                                         szMessage = "Failed to generate patch file. Adding file: " + file.FullName;
                                     }
                                     else
                                     {
                                         File.WriteAllText(szPatchPath, szDiff);
-                                        feature.AddFile(szPatchPath, file.DirectoryName.Replace(szID, ""));
+                                        feature.AddFile(szPatchPath, szDirectoryName.Replace(szID, ""));
                                         szMessage = "Generated patch file from: " + file.FullName;
                                     }
                                 }
@@ -162,9 +164,9 @@ namespace FC_MOD_Manager
                         }
                     }
                 }
-                else if (File.Exists(file.FullName.Replace("\\Mods\\" + szName, "")))
+                else if (File.Exists(szFullName.Replace("\\Mods\\" + szName, "")))
                 {
-                    if (!Utility.isModifedFile(file, file.FullName.Replace("\\Mods\\" + szName, "")))
+                    if (!Utility.isModifedFile(file, szFullName.Replace("\\Mods\\" + szName, "")))
                     {
                         szMessage = "No modifications delected, skiping file: " + file.FullName;
                     }
@@ -173,16 +175,16 @@ namespace FC_MOD_Manager
                         using (FileStream fs_patch = File.Create(szPatchPath))
                         {
                             fs_patch.Close();
-                            szDiff = packer.Diff(file.FullName.Replace("\\Mods\\" + szName, ""), file.FullName);
+                            szDiff = packer.Diff(szFullName.Replace("\\Mods\\" + szName, ""), file.FullName);
                             if (szDiff.IndexOf("ERROR: ") > -1)
                             {
-                                feature.AddFile(file.FullName, (file.Directory.Name == szName ? "\\" : file.DirectoryName.Replace(szID, "")));
+                                feature.AddFile(file.FullName, (file.Directory.Name == szName ? "\\" : szDirectoryName.Replace(szID, "")));
                                 szMessage = "Failed to generate patch file. Adding file: " + file.FullName;
                             }
                             else
                             {
                                 File.WriteAllText(szPatchPath, szDiff);
-                                feature.AddFile(szPatchPath, file.DirectoryName.Replace(szID, ""));
+                                feature.AddFile(szPatchPath, szDirectoryName.Replace(szID, ""));
                                 szMessage = "Generated patch file from: " + file.FullName;
                             }
                         }
@@ -193,7 +195,7 @@ namespace FC_MOD_Manager
                     szPatchPath = "";
                     try
                     {
-                        feature.AddFile(file.FullName, (file.Directory.Name == szName ? "\\" : file.DirectoryName.Replace(szID, "")));
+                        feature.AddFile(file.FullName, (file.Directory.Name == szName ? "\\" : szDirectoryName.Replace(szID, "")));
                         szMessage = "Added file: " + file.FullName;
                     }
                     catch { }
@@ -284,7 +286,7 @@ namespace FC_MOD_Manager
 
         private static bool IsInsideDirectory(string szBase, string szEntry)
         {
-            string szRoot = Path.GetFullPath(szBase).TrimEnd('\\', '/') + "\\";
+            string szRoot = Path.GetFullPath(szBase).TrimEnd('\\', '/') + Path.DirectorySeparatorChar;
             string szTarget = Path.GetFullPath(Path.Combine(szRoot, szEntry.Replace('/', '\\')));
             return szTarget.StartsWith(szRoot, StringComparison.OrdinalIgnoreCase);
         }

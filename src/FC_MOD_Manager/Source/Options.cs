@@ -23,6 +23,8 @@ namespace FC_MOD_Manager
 
             this.txtMainPath.Text = Launcher.szMainPath;
             this.txtSdkPath.Text = Launcher.szSdkPath;
+            this.txtUrl.Text = Client.szServerHost.Split(':')[0];
+            this.txtPort.Text = Client.szServerHost.Contains(":") ? Client.szServerHost.Split(':')[1] : "";
 
             this.PasswordGroupBox.Enabled =
             this.UserInfoGroupBox.Enabled = Launcher.isServerAvailable;
@@ -147,7 +149,7 @@ namespace FC_MOD_Manager
 
             if (this.txtMainPath.Text != "")
             {
-                collection.Add("szMainPath", Launcher.szMainPath = this.txtMainPath.Text);
+                collection.Add("szMainPath", Launcher.szMainPath = this.txtMainPath.Text + (this.txtMainPath.Text.EndsWith("\\") || this.txtMainPath.Text.EndsWith("/") ? "" : "\\"));
             }
             if (this.txtSdkPath.Text != "")
             {
