@@ -3,6 +3,7 @@ using System.Collections.Specialized;
 using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
+using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text.RegularExpressions;
 using Microsoft.Win32;
@@ -140,14 +141,7 @@ namespace FC_MOD_Manager
         /// </summary>
         public static bool isModifedFile(FileInfo file, string szPath)
         {
-            var other = new FileInfo(szPath);
-            if (!other.Exists || other.Length != file.Length)
-                return true;
-            byte[] first = File.ReadAllBytes(file.FullName), second = File.ReadAllBytes(szPath);
-            for (int i = 0; i < first.Length; i++)
-                if (first[i] != second[i])
-                    return true;
-            return false;
+            return !File.Exists(szPath) || !File.ReadAllBytes(file.FullName).SequenceEqual(File.ReadAllBytes(szPath));
         }
 
         public static void WalkDirectory(string szPath, FileInfoDelegate OnFile)

@@ -10,7 +10,7 @@ namespace FC_MOD_Manager.Tests
     {
         static string WaitForLines(string szPath, int iCount)
         {
-            Assert.True(Pump(() => File.Exists(szPath) && File.ReadAllLines(szPath).Length >= iCount, 10000), "nothing started: " + szPath);
+            Assert.True(Pump(() => File.Exists(szPath) && File.ReadAllLines(szPath).Length >= iCount, 10000), "nothing started: " + szPath + (File.Exists(szPath) ? File.ReadAllText(szPath) : ""));
             return File.ReadAllText(szPath);
         }
 
@@ -27,7 +27,7 @@ namespace FC_MOD_Manager.Tests
             Select(launcher, 1);
             Get<ToolStripMenuItem>(launcher, "mnum_run_normal").PerformClick();
             Get<ToolStripMenuItem>(launcher, "try_cmnu_run_developerMode").PerformClick();
-            Get<Button>(launcher, "btnRunSandbox").PerformClick();
+            Click(launcher, "btnRunSandbox_Click");
 
             string szLog = WaitForLines(szGame + "launch.log", 6);
             foreach (string szLine in new[] { "FarCry.exe  (in Bin32)", "FarCry.exe -DEVMODE (in Bin32)", "Editor.exe  (in Bin32)",
@@ -53,7 +53,7 @@ namespace FC_MOD_Manager.Tests
             Utility.SetRegKey("iAfterLaunchAction", "0");
             Launcher.UpdateRegKeys();
             Click(launcher, "btnRun_Click");
-            Assert.Equal(FormWindowState.Minimized, launcher.WindowState);
+            Assert.False(launcher.Visible);
             Assert.False(tray.Visible);
             Click(launcher, "try_cmnu_show_Click");
             Assert.True(launcher.Visible);

@@ -54,8 +54,10 @@ namespace FC_MOD_Manager.Tests
             Directory.CreateDirectory(szGame + "FCData");
             using (var pak = new ZipFile())
             {
-                pak.AddEntry("Scripts/Default/Game.lua", "Game = {}\nGame.Speed = 1\n");
-                pak.AddEntry("Scripts/Default/Unchanged.lua", "x = 1\n");
+                pak.AddEntry("Scripts/Default/Game.lua", System.Text.Encoding.ASCII.GetBytes("Game = {}\nGame.Speed = 1\n"));
+                pak.AddEntry("Scripts/Default/Unchanged.lua", System.Text.Encoding.ASCII.GetBytes("x = 1\n"));
+                foreach (ZipEntry entry in pak)
+                    entry.LastModified = new DateTime(2004, 3, 23);
                 pak.Save(szGame + "FCData/Scripts.pak");
             }
             Directory.CreateDirectory(szGame + "Levels/Pier");

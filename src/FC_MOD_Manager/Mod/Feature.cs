@@ -29,7 +29,7 @@ namespace FC_MOD_Manager
             Count
         }
 
-        public static string szDirectory = "Features";
+        public static string szDirectory = Path.GetFullPath("Features");
         public static string szExtension = ".cfp";
 
         public static string szMainDirectory = Launcher.szMainPath + "FCData\\";
