@@ -73,6 +73,19 @@ namespace FC_MOD_Manager.Tests
         }
 
         [Fact]
+        public void PackAddsAChangedBinaryFileWhole()
+        {
+            string szGame = NewGame();
+            Directory.CreateDirectory(szGame + "Textures");
+            File.WriteAllBytes(szGame + "Textures/logo.dds", new byte[] { 1, 0, 2 });
+            Directory.CreateDirectory(szGame + "Mods/feature-bin/Textures");
+            File.WriteAllBytes(szGame + "Mods/feature-bin/Textures/logo.dds", new byte[] { 1, 0, 3 });
+            Pack("feature-bin");
+            using (var cfp = ZipFile.Read("Features/feature-bin.cfp"))
+                Assert.Equal(new[] { "Textures/logo.dds" }, cfp.EntryFileNames);
+        }
+
+        [Fact]
         public void UploadedFeatureIsListedByTheServerAndRefusedTwice()
         {
             string szGame = NewGame();
