@@ -362,7 +362,7 @@ namespace FC_MOD_Manager
           return;
 
         lnkWebsite.LinkVisited = true;
-        System.Diagnostics.Process.Start(uri.AbsoluteUri);
+        System.Diagnostics.Process.Start("explorer.exe", uri.AbsoluteUri);
       }
       catch (System.SystemException exe)
       {

@@ -47,7 +47,7 @@ namespace FC_MOD_Manager
 
         private void Finish()
         {
-            splash.Close();
+            splash.Dispose();
             if (Finishing != null) Finishing(this, EventArgs.Empty);
             if (Finished != null) Finished(this, EventArgs.Empty);
         }

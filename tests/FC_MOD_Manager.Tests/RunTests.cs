@@ -78,17 +78,19 @@ namespace FC_MOD_Manager.Tests
         }
 
         [Fact]
-        public void ShowsModAndGameFoldersAndTheHelpFile()
+        public void ShowsModAndGameFoldersTheHelpFileAndTheWebsite()
         {
             string szGame = NewGame();
-            WriteMod(szGame, "mymod", "");
+            WriteMod(szGame, "mymod", "_Website_=\"example.org\"\n");
             var launcher = NewLauncher();
             Click(launcher, "mnum_explore_Click");
             Select(launcher, 1);
             Click(launcher, "mnum_explore_Click");
             Click(launcher, "mnuh_view_Click");
+            Call(launcher, "lnkWebsite_LinkClicked", null, null);
 
-            string[] lines = WaitForLines(szLog, 3).Replace('\\', '/').Split('\n');
+            string[] lines = WaitForLines(szLog, 4).Replace('\\', '/').Split('\n');
+            Assert.Contains("explorer.exe http://example.org/", lines);
             string szGameFolder = szGame.TrimEnd('/');
             Assert.Contains("explorer.exe " + szGameFolder + "/", lines);
             Assert.Contains("explorer.exe " + szGameFolder + "/Mods/mymod", lines);
