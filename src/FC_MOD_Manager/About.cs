@@ -16,8 +16,7 @@ namespace FC_MOD_Manager
         {
             this.Text = Localization.GetLabel(Localization.Labels.AboutProgram);
             lblProductName.Text = Application.ProductName;
-            // The SDK may append "+<commit>" to the informational version.
-            lblVersion.Text = Localization.GetLabel(Localization.Labels.Version) + " " + Application.ProductVersion.Split('+')[0];
+            lblVersion.Text = Localization.GetLabel(Localization.Labels.Version) + " " + Application.ProductVersion;
             lblInfo.Text = Localization.GetLabel(Localization.Labels.AboutInfo);
             btnClose.Text = Localization.GetLabel(Localization.Labels.Close);
         }

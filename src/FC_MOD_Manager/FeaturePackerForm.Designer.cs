@@ -127,7 +127,6 @@ namespace FC_MOD_Manager
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Feature packer";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FeaturePackerForm_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FeaturePackerForm_FormClosed);
             this.FeatureGroupBox.ResumeLayout(false);
             this.ResumeLayout(false);

@@ -7,7 +7,6 @@ namespace FC_MOD_Manager
     public partial class FeaturePackerForm : Form
     {
         private string szID;
-        private bool bBusy = false;
 
         public FeaturePackerForm()
         {
@@ -43,7 +42,6 @@ namespace FC_MOD_Manager
 
         private void SetBusy(bool bValue)
         {
-            bBusy = bValue;
             btnPack.Enabled = btnUpload.Enabled = btnClose.Enabled = !bValue;
         }
 
@@ -99,12 +97,6 @@ namespace FC_MOD_Manager
         private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        private void FeaturePackerForm_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            // Packing runs on this thread and repaints through DoEvents: the form stays until it ends.
-            e.Cancel = bBusy;
         }
 
         private void FeaturePackerForm_FormClosed(object sender, FormClosedEventArgs e)

@@ -49,7 +49,6 @@ namespace FC_MOD_Manager
             this.picCover = new System.Windows.Forms.PictureBox();
             this.txtCover = new System.Windows.Forms.TextBox();
             this.btnCover = new System.Windows.Forms.Button();
-            this.btnClearCover = new System.Windows.Forms.Button();
             this.lstInclude = new System.Windows.Forms.ListBox();
             this.lblIncFileCount = new System.Windows.Forms.Label();
             this.btnFiles = new System.Windows.Forms.Button();
@@ -258,7 +257,6 @@ namespace FC_MOD_Manager
             this.grpCover.Controls.Add(this.picCover);
             this.grpCover.Controls.Add(this.txtCover);
             this.grpCover.Controls.Add(this.btnCover);
-            this.grpCover.Controls.Add(this.btnClearCover);
             this.grpCover.Location = new System.Drawing.Point(356, 6);
             this.grpCover.Name = "grpCover";
             this.grpCover.Size = new System.Drawing.Size(190, 292);
@@ -292,16 +290,6 @@ namespace FC_MOD_Manager
             this.btnCover.Text = "Browse...";
             this.btnCover.UseVisualStyleBackColor = true;
             this.btnCover.Click += new System.EventHandler(this.btnCover_Click);
-            // 
-            // btnClearCover
-            // 
-            this.btnClearCover.Location = new System.Drawing.Point(98, 181);
-            this.btnClearCover.Name = "btnClearCover";
-            this.btnClearCover.Size = new System.Drawing.Size(86, 23);
-            this.btnClearCover.TabIndex = 2;
-            this.btnClearCover.Text = "Clear";
-            this.btnClearCover.UseVisualStyleBackColor = true;
-            this.btnClearCover.Click += new System.EventHandler(this.btnClearCover_Click);
             // 
             // lstInclude
             // 
@@ -491,7 +479,6 @@ namespace FC_MOD_Manager
             this.ShowIcon = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "New modification";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.NewMod_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.NewMod_FormClosed);
             this.tabControl.ResumeLayout(false);
             this.tabInformation.ResumeLayout(false);
@@ -533,7 +520,6 @@ namespace FC_MOD_Manager
         private System.Windows.Forms.PictureBox picCover;
         private System.Windows.Forms.TextBox txtCover;
         private System.Windows.Forms.Button btnCover;
-        private System.Windows.Forms.Button btnClearCover;
         private System.Windows.Forms.ListBox lstInclude;
         private System.Windows.Forms.Label lblIncFileCount;
         private System.Windows.Forms.Button btnFiles;

@@ -10,7 +10,6 @@ namespace FC_MOD_Manager
     public partial class NewMod : Form
     {
         private string[][] szFeatures = new string[0][];
-        private bool bCreating;
 
         public NewMod()
         {
@@ -44,7 +43,7 @@ namespace FC_MOD_Manager
             lblFeatureError.Text = Localization.GetLabel(Localization.Labels.ErrorNoneDownloadedFeatures);
 
             btnCover.Text = btnBrowse.Text = Localization.GetLabel(Localization.Labels.Browse);
-            btnClearCover.Text = btnClear.Text = Localization.GetLabel(Localization.Labels.Clear);
+            btnClear.Text = Localization.GetLabel(Localization.Labels.Clear);
             btnFiles.Text = Localization.GetLabel(Localization.Labels.Files);
             btnIncludeEntries.Text = Localization.GetLabel(Localization.Labels.Include);
             btnUpdateFeatureList.Text = Localization.GetLabel(Localization.Labels.UpdateFeatureList);
@@ -114,12 +113,6 @@ namespace FC_MOD_Manager
             if (ofdCover.ShowDialog() != DialogResult.OK)
                 return;
             txtCover.Text = ofdCover.FileName;
-            UpdateCover();
-        }
-
-        private void btnClearCover_Click(object sender, EventArgs e)
-        {
-            txtCover.Text = "";
             UpdateCover();
         }
 
@@ -218,7 +211,6 @@ namespace FC_MOD_Manager
             else
                 coverBytes = chbIsFeature.Checked ? Properties.Resources.FeatureCover : Properties.Resources.ModificationCover;
 
-            bCreating = true;
             btnFinish.Enabled = btnClose.Enabled = false;
             txtLog.Clear();
             pbProgress.Value = 0;
@@ -232,7 +224,6 @@ namespace FC_MOD_Manager
             }
             finally
             {
-                bCreating = false;
                 btnFinish.Enabled = btnClose.Enabled = true;
             }
         }
@@ -240,11 +231,6 @@ namespace FC_MOD_Manager
         private void btnClose_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        private void NewMod_FormClosing(object sender, FormClosingEventArgs e)
-        {
-            e.Cancel = bCreating;
         }
 
         private void NewMod_FormClosed(object sender, FormClosedEventArgs e)
