@@ -99,5 +99,16 @@ namespace FC_MOD_Manager.Tests
             Assert.Equal("ITSF", System.Text.Encoding.ASCII.GetString(File.ReadAllBytes(szHelp), 0, 4));
             launcher.Dispose();
         }
+
+        [Fact]
+        public void AboutShowsTheProgramAndItsVersionAndCloses()
+        {
+            Localization.SetCulture(Localization.Cultures.English);
+            var about = new About();
+            about.Show();
+            Assert.Equal("Version: 1.0.0", Get<Label>(about, "lblVersion").Text);
+            Get<Button>(about, "btnClose").PerformClick();
+            Assert.True(about.IsDisposed);
+        }
     }
 }
