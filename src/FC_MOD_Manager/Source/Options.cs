@@ -204,7 +204,7 @@ namespace FC_MOD_Manager
                 collection.Add("last_name", this.txtLastName.Text);
             }
 
-            if (collection.Count < 1)
+            if (collection.Count < 1 && message == "")
                 return;
 
             if (message == "")
