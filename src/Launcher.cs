@@ -175,6 +175,9 @@ namespace FC_MOD_Manager
         Localization.SetCulture(Localization.Cultures.English);
 
       szMainPath = RegKeys.Get("szMainPath");
+      if (szMainPath != null && szMainPath != "" && !szMainPath.EndsWith("\\") && !szMainPath.EndsWith("/"))
+        szMainPath += "\\";
+      Feature.szMainDirectory = szMainPath + "FCData\\";
       szSdkPath = RegKeys.Get("szSdkPath");
       Client.SetUrl(RegKeys.Get("szServerHost"), "http://{0}/");
     }
@@ -195,8 +198,8 @@ namespace FC_MOD_Manager
       if (selectedIndex == e.ItemIndex)
         e.Graphics.FillRectangle(Brushes.Chocolate, e.Bounds);
 
-      SolidBrush sf = new SolidBrush(e.Item.ForeColor);
-      e.Graphics.DrawString(e.Item.Text, e.Item.Font, sf, e.Bounds);
+      using (SolidBrush sf = new SolidBrush(e.Item.ForeColor))
+        e.Graphics.DrawString(e.Item.Text, e.Item.Font, sf, e.Bounds);
       e.DrawFocusRectangle();
 
     }
@@ -290,7 +293,7 @@ namespace FC_MOD_Manager
           string.Format(" {0}{1, 100}", "Far Cry Normal", " ")
         );
         foreach (DirectoryInfo dir in subDirs)
-          if (dir.Attributes == FileAttributes.Directory)
+          if ((dir.Attributes & FileAttributes.Directory) == FileAttributes.Directory)
           {
             ListViewItem item = new ListViewItem(
               string.Format(" {0}{1, 100}", dir.Name.Replace("feature-", ""), " ")
@@ -299,6 +302,8 @@ namespace FC_MOD_Manager
             lstMODS.Items.Add(item);
           }
 
+        if (selectedIndex >= lstMODS.Items.Count)
+          selectedIndex = 0;
         lstMODS_ItemSelectionChanged(lstMODS,
           new ListViewItemSelectionChangedEventArgs(
             lstMODS.Items[selectedIndex], selectedIndex, true)
@@ -426,7 +431,7 @@ namespace FC_MOD_Manager
 
       if (result)
         szMainPath = "";
-      else if(!result && launch==null)
+      else if(!result)
         launch=new Launch(szMainPath + "/Bin32/", "FarCry.exe", "Editor.exe");
 
       return result;

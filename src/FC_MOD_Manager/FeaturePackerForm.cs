@@ -73,12 +73,19 @@ namespace FC_MOD_Manager
             }
 
             SetBusy(true);
-            string szAnswer = Client.Request("features/upload", new NameValueCollection
+            string szAnswer;
+            try
             {
-                { "id", szID },
-                { "data", Convert.ToBase64String(Feature.ReadAllBytes(szID)) }
-            });
-            SetBusy(false);
+                szAnswer = Client.Request("features/upload", new NameValueCollection
+                {
+                    { "id", szID },
+                    { "data", Convert.ToBase64String(Feature.ReadAllBytes(szID)) }
+                });
+            }
+            finally
+            {
+                SetBusy(false);
+            }
 
             if (szAnswer == "OK")
             {

@@ -50,12 +50,12 @@ namespace FC_MOD_Manager
 
         public void Explore(string path)
         {
-            Process.Start(new ProcessStartInfo("explorer.exe", "\"" + path + "\"") { UseShellExecute = false });
+            Process.Start(new ProcessStartInfo("explorer.exe", "\"" + path + "\"") { UseShellExecute = false }).Dispose();
         }
 
         public void ViewHelp(string helpFile)
         {
-            Process.Start(new ProcessStartInfo("hh.exe", "\"" + Path.GetFullPath(helpFile) + "\"") { UseShellExecute = false });
+            Process.Start(new ProcessStartInfo("hh.exe", "\"" + Path.GetFullPath(helpFile) + "\"") { UseShellExecute = false }).Dispose();
         }
 
         private void Start(string szExe, string szArguments)
@@ -64,7 +64,7 @@ namespace FC_MOD_Manager
             {
                 WorkingDirectory = szBinPath,
                 UseShellExecute = false
-            });
+            }).Dispose();
         }
     }
 }

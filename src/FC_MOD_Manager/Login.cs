@@ -13,6 +13,7 @@ namespace FC_MOD_Manager
             InitializeComponent();
             UpdateFormLocalization(null, null);
             Localization.CultureChanged += new EventHandler<LocalizationEventArgs>(UpdateFormLocalization);
+            FormClosed += delegate { Localization.CultureChanged -= UpdateFormLocalization; };
         }
 
         private void UpdateFormLocalization(object sender, LocalizationEventArgs e)

@@ -46,11 +46,11 @@ namespace FC_MOD_Manager
             {
                 if (l_file == "")
                     continue;
-                int pFound = l_file.IndexOf(".pak");
+                int pFound = l_file.IndexOf(".pak", StringComparison.OrdinalIgnoreCase);
                 if (pFound > -1)
                 {
-                    string szExtractFile = l_file.Substring(0, pFound + 4), szExtractDirectory = l_file.Replace(szExtractFile, "").Substring(1).Replace('\\', '/');
-                    ZipFile zFile = ZipFile.Read(szExtractFile);
+                    string szExtractFile = l_file.Substring(0, pFound + 4), szExtractDirectory = l_file.Replace(szExtractFile, "").TrimStart('\\').Replace('\\', '/');
+                    using (ZipFile zFile = ZipFile.Read(szExtractFile))
                     if (zFile != null)
                     {
                         if (zFile[szExtractDirectory] != null && !zFile[szExtractDirectory].IsDirectory)
@@ -153,7 +153,7 @@ namespace FC_MOD_Manager
                     string[] deper, new_value = new string[2];
                     while ((inputLine = file.ReadLine()) != null)
                     {
-                        deper = inputLine.Split('=');
+                        deper = inputLine.Split(new char[] { '=' }, 2);
                         deper[0] = deper[0].Trim();
                         if (deper.Length > 1)
                         {

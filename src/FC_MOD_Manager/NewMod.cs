@@ -190,7 +190,7 @@ namespace FC_MOD_Manager
             bool bAllExist = txtCover.Text == "" || File.Exists(txtCover.Text);
             foreach (string szPath in lstInclude.Items)
             {
-                int iPak = szPath.IndexOf(".pak");
+                int iPak = szPath.IndexOf(".pak", StringComparison.OrdinalIgnoreCase);
                 if (iPak > -1 ? !File.Exists(szPath.Substring(0, iPak + 4)) : !File.Exists(szPath) && !Directory.Exists(szPath))
                     bAllExist = false;
                 includeCollection.Add(szPath, "");

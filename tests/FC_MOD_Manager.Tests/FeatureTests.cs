@@ -129,6 +129,11 @@ namespace FC_MOD_Manager.Tests
                 Assert.Equal("new = true\n", File.ReadAllText(szMod + "Scripts/New.lua"));
                 Assert.Equal("Creation is done!", messages.Last());
 
+                File.Copy(szGame + "FCData/Scripts.pak", szGame + "FCData/EXTRA.PAK");
+                Modification.Create("pakmod", "", "", "", "", "", null, new NameValueCollection { { szGame + "FCData/EXTRA.PAK", "" } }, (i, c, m) => { }, null);
+                Assert.Equal("Game = {}\nGame.Speed = 1\n", File.ReadAllText(szGame + "Mods/pakmod/Scripts/Default/Game.lua"));
+                Assert.True(File.Exists(szGame + "Mods/pakmod/Scripts/Default/Unchanged.lua"));
+
                 var launcher = NewLauncher();
                 Assert.Contains(Get<ListView>(launcher, "lstMODS").Items.Cast<ListViewItem>(), i => "mymod".Equals(i.Tag));
                 launcher.Dispose();

@@ -14,9 +14,10 @@ namespace FC_MOD_Manager.Tests
         public void ListsModsAndShowsTheirInfoAndCover()
         {
             string szGame = NewGame();
-            WriteMod(szGame, "mymod", "_Title_=\"My mod\"\n_Author_=\"Me\"\n_Version_=\"1.2\"\n_Website_=\"example.org\"\n_Description_=\"First line\\nSecond line\"\n");
+            WriteMod(szGame, "mymod", "_Title_=\"My mod\"\n_Author_=\"Me\"\n_Version_=\"1.2\"\n_Website_=\"example.org/?a=1&b=2\"\n_Description_=\"First line\\nSecond line\"\n");
             File.Copy(Path.Combine(szRepository, "src/FC_MOD_Manager/Resources/ModificationCover.dds"), szGame + "Mods/mymod/modpreview.dds");
-            Directory.CreateDirectory(szGame + "Mods/feature-x");
+            Directory.CreateDirectory(szGame + "Mods/feature-x").Attributes |= FileAttributes.ReadOnly;
+            Utility.SetRegKey("szMainPath", szGame.TrimEnd('/'));
 
             var launcher = NewLauncher();
             var list = Get<ListView>(launcher, "lstMODS");
@@ -29,7 +30,7 @@ namespace FC_MOD_Manager.Tests
             Assert.Equal("My mod", Get<Label>(launcher, "lblTitle").Text);
             Assert.Equal("Me", Get<Label>(launcher, "lblAuthor").Text);
             Assert.Equal("1.2", Get<Label>(launcher, "lblVersion").Text);
-            Assert.Equal("example.org", Get<LinkLabel>(launcher, "lnkWebsite").Text);
+            Assert.Equal("example.org/?a=1&b=2", Get<LinkLabel>(launcher, "lnkWebsite").Text);
             Assert.Equal("First line\nSecond line", Get<Label>(launcher, "lblDescription").Text);
             var cover = Get<PictureBox>(launcher, "picCover").BackgroundImage;
             Assert.Equal(64, cover.Width);
@@ -101,6 +102,13 @@ namespace FC_MOD_Manager.Tests
             Click(launcher, "mnum_refresh_Click");
             Assert.Equal(szSelected, Launcher.szCurrentMod);
             Assert.Equal("---", Get<Label>(launcher, "lblTitle").Text);
+            launcher.Dispose();
+
+            Utility.SetRegKey("iSelectedModification", "5");
+            Launcher.UpdateRegKeys();
+            launcher = new Launcher();
+            Click(launcher, "mnum_refresh_Click");
+            Assert.Equal("Far Cry Normal", Launcher.szCurrentMod);
             launcher.Dispose();
         }
     }

@@ -34,6 +34,13 @@ namespace FC_MOD_Manager.Tests
                                               "FarCry.exe -MOD:mymod (in Bin32)", "FarCry.exe -MOD:mymod -DEVMODE (in Bin32)", "Editor.exe -MOD:mymod (in Bin32)" })
                 Assert.Contains(szLine + "\n", szLog);
             Assert.Equal(6, File.ReadAllLines(szGame + "launch.log").Length);
+
+            string szOther = NewGame();
+            var options = new Options(0);
+            Get<TextBox>(options, "txtMainPath").Text = szOther;
+            Click(options, "btnOK_Click");
+            Click(launcher, "btnRun_Click");
+            Assert.Contains("FarCry.exe -MOD:mymod (in Bin32)\n", WaitForLines(szOther + "launch.log", 1));
             launcher.Dispose();
         }
 

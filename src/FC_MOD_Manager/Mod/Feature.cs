@@ -88,7 +88,8 @@ namespace FC_MOD_Manager
  
         public static int GetFilesCount(string szID)
         {
-            return ZipFile.Read(szDirectory + "\\" + szID + szExtension).Count;
+            using (ZipFile feature = ZipFile.Read(szDirectory + "\\" + szID + szExtension))
+                return feature.Count;
         }
 
         public static void Pack(string szID, void_int2x_string_function OnProgressUpdate)
@@ -123,7 +124,8 @@ namespace FC_MOD_Manager
                 szPakPath = (file.Directory.Name == szName || szBasePath.IndexOf('\\') < 0 ? "" : szMainDirectory + szBasePath.Substring(0, szBasePath.IndexOf('\\')) + ".pak");
                 szPatchPath = file.FullName + "_patch";
 
-                if (File.Exists(szPakPath)) baseData = ZipFile.Read(szPakPath);
+                if (baseData != null) baseData.Dispose();
+                baseData = (File.Exists(szPakPath) ? ZipFile.Read(szPakPath) : null);
 
                 if (baseData != null && baseData[szBasePath] != null)
                 {
@@ -198,7 +200,10 @@ namespace FC_MOD_Manager
                         feature.AddFile(file.FullName, (file.Directory.Name == szName ? "\\" : szDirectoryName.Replace(szID, "")));
                         szMessage = "Added file: " + file.FullName;
                     }
-                    catch { }
+                    catch (Exception e)
+                    {
+                        szMessage = "Failed to add file: " + file.FullName + " got '" + e.Message + "' message.";
+                    }
                 }
                 feature.Save(szDirectory + "\\" + szName + szExtension);
 
@@ -209,6 +214,7 @@ namespace FC_MOD_Manager
             };
 
             Utility.WalkDirectory(szID, FileProccesor);
+            if (baseData != null) baseData.Dispose();
 
             if (File.Exists(szID + "\\ModDesc.txt"))
                 feature.Comment = LoadInfoFile(szName, "---");
@@ -272,6 +278,7 @@ namespace FC_MOD_Manager
                         else
                             CopyFile(Launcher.szMainPath + szBasePath, szModID);
                     }
+                    if (baseData != null) baseData.Dispose();
                     new FileInfo(szModification + "\\" + szBasePath).IsReadOnly = false;
 
                     szProgressMsg = packer.Patch(szModification + "\\" + szBasePath, szFilePath).Replace('/', '\\');
@@ -282,6 +289,7 @@ namespace FC_MOD_Manager
                     szProgressMsg = "Extracting file: " + fe.FileName.Replace('/', '\\');
                 if (OnProgressUpdate != null) OnProgressUpdate(++currentFileIndex, iFileCount, szProgressMsg);
             }
+            feature.Dispose();
         }
 
         private static bool IsInsideDirectory(string szBase, string szEntry)

@@ -18,6 +18,7 @@ namespace FC_MOD_Manager
             UpdateFormLocatization(null, null);
 
             Localization.CultureChanged += new EventHandler<LocalizationEventArgs>(UpdateFormLocatization);
+            FormClosed += delegate { Localization.CultureChanged -= UpdateFormLocatization; };
 
             bOK = false;
 
