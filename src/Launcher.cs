@@ -177,7 +177,6 @@ namespace FC_MOD_Manager
       szMainPath = RegKeys.Get("szMainPath");
       if (szMainPath != null && szMainPath != "" && !szMainPath.EndsWith("\\") && !szMainPath.EndsWith("/"))
         szMainPath += "\\";
-      Feature.szMainDirectory = szMainPath + "FCData\\";
       szSdkPath = RegKeys.Get("szSdkPath");
       Client.SetUrl(RegKeys.Get("szServerHost"), "http://{0}/");
     }
@@ -431,7 +430,7 @@ namespace FC_MOD_Manager
 
       if (result)
         szMainPath = "";
-      else if(!result)
+      else
         launch=new Launch(szMainPath + "/Bin32/", "FarCry.exe", "Editor.exe");
 
       return result;

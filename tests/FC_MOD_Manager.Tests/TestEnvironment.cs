@@ -64,7 +64,6 @@ namespace FC_MOD_Manager.Tests
             File.WriteAllText(szGame + "Levels/Pier/level.cfg", "fog=1\nrain=0\n");
             File.WriteAllText(szGame + "Levels/Pier/mission.xml", "<mission/>\n");
             Launcher.szMainPath = szGame;
-            Feature.szMainDirectory = szGame + "FCData\\";
             Utility.SetRegKey("szMainPath", szGame);
             if (Directory.Exists(Feature.szDirectory))
                 Directory.Delete(Feature.szDirectory, true);

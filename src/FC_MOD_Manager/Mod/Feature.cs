@@ -32,7 +32,7 @@ namespace FC_MOD_Manager
         public static string szDirectory = Path.GetFullPath("Features");
         public static string szExtension = ".cfp";
 
-        public static string szMainDirectory = Launcher.szMainPath + "FCData\\";
+        public static string szMainDirectory { get { return Launcher.szMainPath + "FCData\\"; } }
         public static string szListPath = szDirectory + "\\" + "list";
 
         public static string[] SynchList()
