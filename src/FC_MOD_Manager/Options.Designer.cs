@@ -64,11 +64,11 @@ namespace FC_MOD_Manager
             base.Dispose(disposing);
         }
 
-        #region Виндовс форм
+        #region Windows Form Designer generated code
 
         /// <summary>
         /// Required method for Designer support - do not modify
-        /// the contents ofthis method with the code editor.
+        /// the contents of this method with the code editor.
         /// </summary>
         private void InitializeComponent()
         {
