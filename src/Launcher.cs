@@ -44,7 +44,7 @@ namespace FC_MOD_Manager
       AfterLaunch = new void_function[] {
                 () => { try_cmnu_hide_Click(null, null); },
                 () => { notifyIcon.Visible = true; this.ShowInTaskbar = false; try_cmnu_hide_Click(null, null); },
-                (void_function)(() => Close()),
+                () => Close(),
                 null
             };
       UpdateRegKeys();

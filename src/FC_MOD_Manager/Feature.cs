@@ -55,7 +55,7 @@ namespace FC_MOD_Manager
             return list;
         }
 
-        new public static string[] ParseInfo(string szLine)
+        public static string[] ParseInfo(string szLine)
         {
             string[] info = szLine.Split('|');
             string[] ret_info = new string[info.Length];

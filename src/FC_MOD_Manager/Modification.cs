@@ -149,7 +149,7 @@ namespace FC_MOD_Manager
                 try
                 {
                     file = new StreamReader(szPath);
-                    string inputLine = null, value = null;
+                    string inputLine = null;
                     string[] deper, new_value = new string[2];
                     while ((inputLine = file.ReadLine()) != null)
                     {
