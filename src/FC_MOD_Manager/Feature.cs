@@ -60,10 +60,10 @@ namespace FC_MOD_Manager
             string[] info = szLine.Split('|');
             string[] ret_info = new string[info.Length];
 
-            int u_c = 0;
+            int iCount = 0;
             foreach (string s in info)
                 if (s != "" && s != " ")
-                    ret_info[u_c++] = s;
+                    ret_info[iCount++] = s;
 
             return ret_info;
         }

@@ -150,20 +150,20 @@ namespace FC_MOD_Manager
                 {
                     file = new StreamReader(szPath);
                     string inputLine = null;
-                    string[] deper, new_value = new string[2];
+                    string[] parts, new_value = new string[2];
                     while ((inputLine = file.ReadLine()) != null)
                     {
-                        deper = inputLine.Split(new char[] { '=' }, 2);
-                        deper[0] = deper[0].Trim();
-                        if (deper.Length > 1)
+                        parts = inputLine.Split(new char[] { '=' }, 2);
+                        parts[0] = parts[0].Trim();
+                        if (parts.Length > 1)
                         {
-                            new_value[0] = deper[0];
-                            deper[1] = deper[1].Trim();
-                            new_value[1] = deper[1];
+                            new_value[0] = parts[0];
+                            parts[1] = parts[1].Trim();
+                            new_value[1] = parts[1];
                         }
                         else
                         {
-                            new_value[1] += "\\n" + deper[0];
+                            new_value[1] += "\\n" + parts[0];
                         }
                         if( new_value[1] != "" && new_value[1] != "\"\"" )
                             collection.Set(new_value[0], Regex.Replace(new_value[1].Replace("\\n", "\n"), "(\\$)[0-9]|\"", ""));
